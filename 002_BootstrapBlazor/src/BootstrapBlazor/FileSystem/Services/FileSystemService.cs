@@ -7,7 +7,8 @@ public class FileSystemService : BaseService<string>
 {
     public async Task<List<string>> OpenFilePicker()
     {
-        // Any exception from GetStatus is swallowed there, so the empty list is always returned.
+        // GetStatus hands an exception from Console or OnStatus to OnError, so the empty list is
+        // returned unless OnError itself throws.
         msg = "Azure Cognitive Services Computer Vision - .NET quickstart example";
         await GetStatus(msg);
         return new List<string>();
